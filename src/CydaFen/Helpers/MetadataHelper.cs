@@ -1,0 +1,6 @@
+namespace CydaFen.Helpers
+{
+    public class MetadataHelper
+    {
+    }
+}
