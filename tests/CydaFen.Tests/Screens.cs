@@ -1,12 +1,15 @@
 using CydaFen.Views.Shared;
+using System;
 using System.ComponentModel;
 using System.Reflection;
+using System.Threading.Tasks;
+using Xunit;
 
 namespace CydaFen.Tests
 {
     /// <summary>
-    /// Reaches a screen's private controls and runs a worker's DoWork step on the test thread,
-    /// so that no MessageBox of the completion step is shown.
+    /// Reaches a screen's private controls and runs a worker's DoWork step alone, so that no
+    /// MessageBox of the completion step is shown; a step that stops on a MessageBox fails.
     /// </summary>
     internal static class Screens
     {
@@ -22,8 +25,9 @@ namespace CydaFen.Tests
 
         public static void DoWork(object screen, string step)
         {
-            screen.GetType().GetMethod(step, BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(screen, new object[] { null, new DoWorkEventArgs(null) });
+            var work = Task.Run(() => screen.GetType().GetMethod(step, BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(screen, new object[] { null, new DoWorkEventArgs(null) }));
+            Assert.True(work.Wait(TimeSpan.FromMinutes(1)), step + " is waiting on a message box");
         }
     }
 }

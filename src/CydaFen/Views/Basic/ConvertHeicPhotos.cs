@@ -36,16 +36,14 @@ namespace CydaFen.Views.Basic {
                 i++;
                 try {
                     using (var image = new MagickImage(file)) {
-                        string name = Path.GetFileName(file);
                         // The new name is the file name in lowercase with ".heic" replaced by
                         // ".jpg", so "IMG_1.HEIC" becomes "img_1.jpg". The source file is left in
                         // place.
                         string newName = new FileInfo(file).Name.ToLower().Replace(".HEIC".ToLower(), ".jpg");
 
-                        // The output format follows the ".jpg" extension of the target path.
-                        // Replace swaps every occurrence of the file name within the full path,
-                        // not only the last segment.
-                        image.Write(file.Replace(name, newName));
+                        // The output format follows the ".jpg" extension of the target path,
+                        // which is the source file's own folder.
+                        image.Write(Path.Combine(Path.GetDirectoryName(file), newName));
                     }
                 }
                 catch (Exception ex) {
