@@ -9,7 +9,8 @@ namespace CydaFen.Helpers
     {
         /// <summary>
         /// Makes lang the culture of this thread and of new threads, and applies the owning
-        /// screen's resources of that culture to the controls and to their children.
+        /// screen's resources of that culture to the controls, and to their children; the
+        /// children of a user control take that control's own resources.
         /// </summary>
         public static void ChangeLanguageControls(Control.ControlCollection controls, string lang)
         {
@@ -30,7 +31,7 @@ namespace CydaFen.Helpers
             foreach (Control control in controls)
             {
                 resources.ApplyResources(control, control.Name, culture);
-                ApplyResources(resources, control.Controls, culture);
+                ApplyResources(control is UserControl ? new ComponentResourceManager(control.GetType()) : resources, control.Controls, culture);
             }
         }
     }

@@ -14,6 +14,7 @@ namespace CydaFen.Views.Shared {
         }
 
         private void InitializeComponent() {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FolderBrowserUserControl));
             txtFolder = new System.Windows.Forms.TextBox();
             btnBrowse = new System.Windows.Forms.Button();
             SuspendLayout();
@@ -29,12 +30,12 @@ namespace CydaFen.Views.Shared {
             // 
             // btnBrowse
             // 
+            resources.ApplyResources(btnBrowse, "btnBrowse");
             btnBrowse.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             btnBrowse.Location = new System.Drawing.Point(406, 2);
             btnBrowse.Name = "btnBrowse";
             btnBrowse.Size = new System.Drawing.Size(44, 27);
             btnBrowse.TabIndex = 1;
-            btnBrowse.Text = "...";
             btnBrowse.UseVisualStyleBackColor = true;
             btnBrowse.Click += btnBrowse_Click;
             // 

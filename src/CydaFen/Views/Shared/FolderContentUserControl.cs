@@ -18,7 +18,7 @@ namespace CydaFen.Views.Shared {
             get { return _imagesAmount; }
             set {
                 _imagesAmount = value;
-                lblImages.Text = "Images: " + value;
+                lblImagesAmount.Text = value.ToString();
             }
         }
 
@@ -26,7 +26,7 @@ namespace CydaFen.Views.Shared {
             get { return _videosAmount; }
             set {
                 _videosAmount = value;
-                lblVideos.Text = "Videos: " + value;
+                lblVideosAmount.Text = value.ToString();
             }
         }
 
