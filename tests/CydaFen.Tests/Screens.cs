@@ -5,6 +5,9 @@ using System.Reflection;
 using System.Threading.Tasks;
 using Xunit;
 
+// The screens share libgdiplus and Pango, which crash when two tests draw at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace CydaFen.Tests
 {
     /// <summary>
