@@ -58,5 +58,15 @@ namespace CydaFen.Tests
 
             Assert.True(File.Exists(Path.Combine(folder, "a.jpg")));
         }
+
+        [Fact]
+        public void ConvertCannotBeClickedAgainWhileItRuns()
+        {
+            Screens.SelectFolder(_screen, _folder);
+
+            Screens.Click(_screen, "btnConvert_Click");
+
+            Assert.False(Screens.Field<Button>(_screen, "btnConvert").Enabled);
+        }
     }
 }

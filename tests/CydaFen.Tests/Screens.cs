@@ -2,7 +2,9 @@ using CydaFen.Views.Shared;
 using System;
 using System.ComponentModel;
 using System.Reflection;
+using System.Threading;
 using System.Threading.Tasks;
+using System.Windows.Forms;
 using Xunit;
 
 // The screens share libgdiplus and Pango, which crash when two tests draw at once.
@@ -24,6 +26,16 @@ namespace CydaFen.Tests
         public static void SelectFolder(object screen, string folder)
         {
             Field<FolderBrowserUserControl>(screen, "folderBrowserUserControl").SelectedFolder = folder;
+        }
+
+        /// <summary>
+        /// Runs a click handler as the screen's own thread does, under its WindowsFormsSynchronizationContext;
+        /// the test runs no message loop, so a worker that the click starts never reaches its completion step.
+        /// </summary>
+        public static void Click(object screen, string handler)
+        {
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            screen.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, new object[] { null, EventArgs.Empty });
         }
 
         public static void DoWork(object screen, string step)

@@ -70,6 +70,12 @@ namespace CydaFen.Views.Basic {
         }
 
         private void bwConvertImages_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) {
+            btnConvert.Enabled = true;
+            if (e.Error != null) {
+                MessageBox.Show(e.Error.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
             MessageBox.Show(
                 this.LocalResourceManager.GetString("bwConvertImages_RunWorkerCompleted_Success_Text", System.Globalization.CultureInfo.CurrentCulture),
                 this.LocalResourceManager.GetString("bwConvertImages_RunWorkerCompleted_Success_Title", System.Globalization.CultureInfo.CurrentCulture),
@@ -93,6 +99,7 @@ namespace CydaFen.Views.Basic {
                 return;
             }
 
+            btnConvert.Enabled = false;
             bwConvertImages.RunWorkerAsync();
         }
 
