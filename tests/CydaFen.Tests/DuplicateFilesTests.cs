@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
+using System.Windows.Forms;
 using Xunit;
 
 namespace CydaFen.Tests
@@ -57,6 +58,18 @@ namespace CydaFen.Tests
             var left = Array.ConvertAll(Directory.GetFiles(_folder), Path.GetFileName);
             Array.Sort(left, StringComparer.Ordinal);
             Assert.Equal(new[] { "b.MP4", "c.png" }, left);
+        }
+
+        [Fact]
+        public void RemoveCannotBeClickedWhileANewSearchRuns()
+        {
+            var remove = Screens.Field<Button>(_screen, "btnRemoveDuplicates");
+            Find();
+            Assert.True(remove.Enabled);
+
+            Screens.Click(_screen, "btnFindDuplicates_Click");
+
+            Assert.False(remove.Enabled);
         }
     }
 }

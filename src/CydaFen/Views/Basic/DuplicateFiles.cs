@@ -35,6 +35,7 @@ namespace CydaFen.Views.Basic {
             }
 
             this.btnFindDuplicates.Enabled = false;
+            this.btnRemoveDuplicates.Enabled = false;
             this.bwFindDuplicates.RunWorkerAsync();
         }
 
@@ -123,6 +124,12 @@ namespace CydaFen.Views.Basic {
         }
 
         private void bwFindDuplicates_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) {
+            if (e.Error != null) {
+                btnFindDuplicates.Enabled = true;
+                MessageBox.Show(e.Error.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
             // Groups the hashes and keeps those seen more than once; each remaining group is one
             // set of files with identical content.
             var duplicates = DuplicatedFiles.Values.GroupBy(x => x).Where(x => x.Count() > 1);
@@ -183,11 +190,15 @@ namespace CydaFen.Views.Basic {
 
         private void bwRemoveDuplicates_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) {
             btnFindDuplicates.Enabled = true;
-            MessageBox.Show(
-                this.LocalResourceManager.GetString("bwRemoveDuplicates_RunWorkerCompleted_DuplicatesRemovedSuccessfully_Text", System.Globalization.CultureInfo.CurrentCulture),
-                this.LocalResourceManager.GetString("bwRemoveDuplicates_RunWorkerCompleted_DuplicatesRemovedSuccessfully_Title", System.Globalization.CultureInfo.CurrentCulture),
-                MessageBoxButtons.OK, MessageBoxIcon.Information
-            );
+            if (e.Error != null) {
+                MessageBox.Show(e.Error.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            } else {
+                MessageBox.Show(
+                    this.LocalResourceManager.GetString("bwRemoveDuplicates_RunWorkerCompleted_DuplicatesRemovedSuccessfully_Text", System.Globalization.CultureInfo.CurrentCulture),
+                    this.LocalResourceManager.GetString("bwRemoveDuplicates_RunWorkerCompleted_DuplicatesRemovedSuccessfully_Title", System.Globalization.CultureInfo.CurrentCulture),
+                    MessageBoxButtons.OK, MessageBoxIcon.Information
+                );
+            }
 
             // The folder is counted again so the labels reflect the deleted files; the duplicate
             // count is cleared because the scan results are now out of date.
