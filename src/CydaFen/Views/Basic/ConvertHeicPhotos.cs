@@ -39,7 +39,7 @@ namespace CydaFen.Views.Basic {
                         // The new name is the file name in lowercase with ".heic" replaced by
                         // ".jpg", so "IMG_1.HEIC" becomes "img_1.jpg". The source file is left in
                         // place.
-                        string newName = new FileInfo(file).Name.ToLower().Replace(".HEIC".ToLower(), ".jpg");
+                        string newName = new FileInfo(file).Name.ToLower().Replace(".heic", ".jpg");
 
                         // The output format follows the ".jpg" extension of the target path,
                         // which is the source file's own folder.
@@ -105,7 +105,7 @@ namespace CydaFen.Views.Basic {
 
         private IEnumerable<string> GetDirectoryFiles(string directoryPath) {
             // Only the top level of the folder is read; subfolders are not searched.
-            return Directory.GetFiles(directoryPath).ToList().Where(p => FileHelper.IsHeicImageFile(p));
+            return Directory.GetFiles(directoryPath).Where(p => FileHelper.IsHeicImageFile(p));
         }
 
         public void ChangeLanguage(string lang) {
