@@ -42,13 +42,13 @@ namespace CydaFen.Views.Basic {
         private void btnRemoveDuplicates_Click(object sender, EventArgs e) {
             progressBar.Value = 0;
 
-            var f = MessageBox.Show(
+            var answer = MessageBox.Show(
                 this.LocalResourceManager.GetString("btnRemoveDuplicates_Click_WarningText", System.Globalization.CultureInfo.CurrentCulture),
                 this.LocalResourceManager.GetString("btnRemoveDuplicates_Click_WarningTitle", System.Globalization.CultureInfo.CurrentCulture),
                 MessageBoxButtons.YesNo
             );
 
-            if (f == DialogResult.Yes) {
+            if (answer == DialogResult.Yes) {
 
                 if (DuplicatedFiles == null || DuplicatedFiles.Count == 0) {
                     MessageBox.Show(
@@ -86,11 +86,10 @@ namespace CydaFen.Views.Basic {
 
                 // BitConverter gives "AB-CD-..."; removing the dashes and lowering the case gives
                 // the plain form "abcd...".
-                string result = BitConverter
+                return BitConverter
                     .ToString(md5.Hash)
                     .Replace("-", string.Empty)
                     .ToLower();
-                return result;
 
             }
         }
@@ -99,10 +98,10 @@ namespace CydaFen.Views.Basic {
             LanguageHelper.ChangeLanguageControls(this.Controls, lang);
         }
 
-        // Backgroung Workers ///////////////////////////////////////////
+        // Background Workers ///////////////////////////////////////////
 
         private void bwFindDuplicates_DoWork(object sender, DoWorkEventArgs e) {
-            var mediaFiles = CydaFen.Helpers.FileHelper.GetMultimediaFiles(folderBrowserUserControl.SelectedFolder, false);
+            var mediaFiles = FileHelper.GetMultimediaFiles(folderBrowserUserControl.SelectedFolder, false);
             int amount = mediaFiles.Count();
             int i = 1;
             // Maps full path to hash. A new dictionary replaces the old one on every scan, so
@@ -175,7 +174,7 @@ namespace CydaFen.Views.Basic {
                     .Skip(1);
 
                 foreach (var imgPath in images) {
-                    System.IO.File.Delete(imgPath);
+                    File.Delete(imgPath);
                 }
 
                 // Progress counts groups, not deleted files, e.g. group 2 of 4 gives 50.
